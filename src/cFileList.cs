@@ -234,7 +234,9 @@ namespace PIPP_Application
 				lvwColumnSorter.Order = SortOrder.Ascending;
 			}
 
-			// Perform the sort with these new sort options.
+			// Perform the sort with these new sort options. The sorter is attached only while the
+			// list is sorted by a column.
+			ListViewItemSorter = lvwColumnSorter;
 			Sort();
 		}
 
@@ -319,6 +321,8 @@ namespace PIPP_Application
 			if ((SelectedItems != null) && (SelectedItems.Count > 0)) {
 				lvwColumnSorter.SortColumn = 0;
 				lvwColumnSorter.Order = SortOrder.None;
+				// Detached, so the moves below are not sorted again as they are made.
+				ListViewItemSorter = null;
 
 				for (int i = 1; i < Items.Count; i ++) {
 					if (Items[i].Selected && !Items[i-1].Selected) {
@@ -336,6 +340,8 @@ namespace PIPP_Application
 			if ((SelectedItems != null) && (SelectedItems.Count > 0) && (Items.Count > 1)) {
 				lvwColumnSorter.SortColumn = 0;
 				lvwColumnSorter.Order = SortOrder.None;
+				// Detached, so the moves below are not sorted again as they are made.
+				ListViewItemSorter = null;
 
 				// Walks upward from the second-to-last item, so a selected block moves down as one
 				// and a block at the bottom stays put.
@@ -429,7 +435,7 @@ namespace PIPP_Application
 			string raw_files_not_added = "";
 
 			// Detaching the sorter stops each Items.Add from re-sorting; reassigning it below
-			// sorts the list once.
+			// sorts the list once, unless it keeps the order as added.
 			ListViewItemSorter = null;
 
 			for (int i = 0; i < filelist.Length; i ++) {
@@ -626,7 +632,8 @@ namespace PIPP_Application
 			else if (no_raw_files_added > 1)
 				MessageBoxEx.Show("The following " + no_raw_files_added + " files could not be added:\n" + raw_files_not_added, "Add Source Files", MessageBoxButtons.OK, MessageBoxIcon.Information, 10000);
 
-			ListViewItemSorter = lvwColumnSorter;
+			if (lvwColumnSorter.Order != SortOrder.None)
+				ListViewItemSorter = lvwColumnSorter;
 			OnFileListUpdated(new FileListEventArgs(total_frame_count, image_added, ser_bayer_pattern, avi_bayer_pattern, by8_avi_added));
 		}
 

@@ -442,8 +442,16 @@ namespace PIPP_Application
         {
             c_dll.set_abort_request(1);
             this.processed_killed = true;
-            if (this.pipp_process.HasExited == false)
-                this.pipp_process.Kill();
+            // HasExited throws while no pipp_core process has been started yet, as when the first
+            // run is cancelled during stacking; the flag above then stops it being fed.
+            try
+            {
+                if (this.pipp_process.HasExited == false)
+                    this.pipp_process.Kill();
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         /// <summary>

@@ -287,6 +287,7 @@ namespace PIPP_Application
 			gif_repeat_foreverCB.Text = "Loop Frames Repeatedly";
 			toolTip1.SetToolTip(this.gif_repeat_foreverCB, "This option controls whether the animated GIF will\r\nplay repeatedly or just play once.");
 			gif_repeat_foreverCB.UseVisualStyleBackColor = true;
+			gif_repeat_foreverCB.CheckedChanged += new EventHandler(animation_forwardCB_CheckedChanged);
 
 			binningCB.DisplayMember = "0";
 			binningCB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -20,10 +20,11 @@ namespace PIPP_Application
         private bool processed_killed = false;
         private bool pipp_process_running = false;
 
-        // A run ends once the engine has exited and its standard output has been read to the end,
-        // whichever comes last.
+        // A run ends once the engine has exited and both its output streams have been read to
+        // the end, whichever comes last.
         private bool pipp_process_exited = false;
         private bool pipp_output_ended = false;
+        private bool pipp_error_ended = false;
 
         /// <summary>
         /// The program's own folder under the system's temp folder, for the calibration masters
@@ -148,6 +149,7 @@ namespace PIPP_Application
             processed_killed = false;
             pipp_process_exited = false;
             pipp_output_ended = false;
+            pipp_error_ended = false;
             pipp_process_running = true;
             c_dll.set_abort_request(0);
 
@@ -298,7 +300,12 @@ namespace PIPP_Application
         private void pipp_process_ErrorDataReceived(object sender, DataReceivedEventArgs e)
         {
             if (e.Data != null)
+            {
                 outputTB.AppendText(e.Data + "\r\n");
+                return;
+            }
+            pipp_error_ended = true;
+            end_of_processing();
         }
 
         private void pipp_process_Exited(object sender, EventArgs e)
@@ -309,20 +316,19 @@ namespace PIPP_Application
 
         private void end_of_processing()
         {
-            if (!pipp_process_exited || !pipp_output_ended || !pipp_process_running)
+            if (!pipp_process_exited || !pipp_output_ended || !pipp_error_ended || !pipp_process_running)
                 return;
 
+            // Both streams are at their end; ending the reads lets the next run begin them again.
+            pipp_process.CancelOutputRead();
+            pipp_process.CancelErrorRead();
             pipp_process_running = false;
             statusstateLAB.Text = "IDLE";
             outputTB.AppendText((processed_killed ? "Cancelled " : "Finished ") + DateTime.Now.ToString() + "\r\n");
             enable_controls_while_idle(true);
 
-            if (!test_run && !processed_killed)
-            {
-                set_progress(processfilePB, null, 1, 1);
-                if (open_folderCB.Checked)
-                    open_output_folder();
-            }
+            if (!test_run && !processed_killed && open_folderCB.Checked)
+                open_output_folder();
         }
 
         private void output_folderBTN_Click(object sender, EventArgs e)

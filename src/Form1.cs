@@ -273,6 +273,7 @@ namespace PIPP_Application
             // zero.
             flat_dark_frames_stacked = 0;
 
+            flat_dark_directoryTB.Text = (flat_dark_filelist.Items.Count > 0) ? flat_dark_filelist.Items[0].SubItems[1].Text : "";
             tab_flat_dark_files.Text = "Flat Dark Files (" + arg_list.FrameCount.ToString() + " frames)";
         }
 
@@ -366,6 +367,7 @@ namespace PIPP_Application
             // Any change to the flat list makes the earlier flat stack count stale.
             flat_frames_stacked = 0;
 
+            flat_directoryTB.Text = (flat_filelist.Items.Count > 0) ? flat_filelist.Items[0].SubItems[1].Text : "";
             tab_flat_files.Text = "Flat Files (" + arg_list.FrameCount.ToString() + " frames)";
         }
 
@@ -466,6 +468,7 @@ namespace PIPP_Application
             // Any change to the dark list makes the earlier dark stack count stale.
             dark_frames_stacked = 0;
 
+            dark_directoryTB.Text = (dark_filelist.Items.Count > 0) ? dark_filelist.Items[0].SubItems[1].Text : "";
             tab_dark_files.Text = "Dark Files (" + arg_list.FrameCount.ToString() + " frames)";
         }
 

@@ -20,6 +20,8 @@ namespace PIPP_Application.Tests
 		{
 			directory = Path.Combine(Path.GetTempPath(), "pipp_tests_" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(directory);
+			// Each test starts without the settings that an earlier one stored.
+			File.Delete(Application.LocalUserAppDataPath + "\\pipp.data");
 			cPersistentData.init();
 		}
 
@@ -126,13 +128,14 @@ namespace PIPP_Application.Tests
 		}
 
 		/// <summary>
-		/// Runs action while a timer closes every form that opens meanwhile; returns the texts
-		/// shown in those forms.
+		/// Runs action while a timer closes every form that opens meanwhile, but keep; returns the
+		/// texts shown in those forms.
 		/// </summary>
-		public static List<string> closing_dialogs(Action action)
+		public static List<string> closing_dialogs(Action action, Form keep = null)
 		{
 			List<string> shown = new List<string>();
 			HashSet<Form> before = new HashSet<Form>();
+			before.Add(keep);
 			foreach (Form form in Application.OpenForms)
 				before.Add(form);
 			using (Timer timer = new Timer()) {

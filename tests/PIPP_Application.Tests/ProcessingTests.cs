@@ -28,6 +28,12 @@ namespace PIPP_Application.Tests
 		}
 
 		[Fact]
+		public void the_flat_less_its_flat_dark_is_divided_out()
+		{
+			ProgramFolder.run(typeof(ProcessingRuns), "the_flat_less_its_flat_dark_is_divided_out");
+		}
+
+		[Fact]
 		public void a_cancel_ends_the_run()
 		{
 			ProgramFolder.run(typeof(ProcessingRuns), "a_cancel_ends_the_run");
@@ -133,6 +139,31 @@ namespace PIPP_Application.Tests
 			// The master averages 5 and 15; the frames are 5, 15 and 25.
 			Assert.Equal(0, grey_at(Path.Combine(output, "saturn_00001_pipp.png")));
 			Assert.Equal(15, grey_at(Path.Combine(output, "saturn_00003_pipp.png")));
+		}
+
+		public void the_flat_less_its_flat_dark_is_divided_out()
+		{
+			string flat = files.path("flat.png");
+			using (Bitmap bitmap = new Bitmap(4, 2)) {
+				for (int x = 0; x < 4; x++)
+					for (int y = 0; y < 2; y++)
+						bitmap.SetPixel(x, y, x < 2 ? Color.FromArgb(100, 100, 100) : Color.FromArgb(200, 200, 200));
+				bitmap.Save(flat, System.Drawing.Imaging.ImageFormat.Png);
+			}
+			window.get<c_filelist>("image_filelist").add_source(new string[] {files.image("light.png", 4, 2, Color.FromArgb(60, 60, 60))});
+			window.get<c_filelist>("flat_filelist").add_source(new string[] {flat});
+			window.get<c_filelist>("flat_dark_filelist").add_source(new string[] {files.image("flat_dark.png", 4, 2, Color.FromArgb(50, 50, 50))});
+
+			window.click("runBTN_Click");
+			window.wait_for_processing();
+
+			// The flat less its dark is 50 and 150, normalised to 0.5 and 1.5.
+			using (Bitmap result = new Bitmap(Path.Combine(output, "light_00001_pipp.png"))) {
+				Assert.Equal(120, result.GetPixel(0, 0).R);
+				Assert.Equal(40, result.GetPixel(3, 1).R);
+			}
+			Assert.Equal(1, window.get<int>("flat_frames_stacked"));
+			Assert.Equal(1, window.get<int>("flat_dark_frames_stacked"));
 		}
 
 		public void a_cancel_ends_the_run()

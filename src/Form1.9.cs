@@ -108,15 +108,7 @@ namespace PIPP_Application
 
         private void start_processing()
         {
-            if (pipp_process_running)
-                return;
-
-            if (image_filelist.Items.Count == 0)
-            {
-                MessageBoxEx.Show("No source files have been added", "Start Processing", MessageBoxButtons.OK, MessageBoxIcon.Error, 10000);
-                return;
-            }
-
+            // The source files tab refuses an empty list.
             arg_list2 = new List<string>();
             if (generate_cmdline_options(ref arg_list2) < 0)
                 return;

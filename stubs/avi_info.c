@@ -6,6 +6,7 @@
 #include "pipp_native.h"
 
 #include <ctype.h>
+#include <stdarg.h>
 #include <stdlib.h>
 #include <string.h>
 
@@ -51,6 +52,16 @@ static void indent(avi_state *st, int depth)
     fprintf(st->out, "%*s", 2 * depth, "");
 }
 
+/* One report line, indented to depth. */
+static void line(avi_state *st, int depth, const char *format, ...)
+{
+    va_list args;
+    indent(st, depth);
+    va_start(args, format);
+    vfprintf(st->out, format, args);
+    va_end(args);
+}
+
 /* Reads up to max bytes of a chunk's data; returns the bytes read. */
 static size_t read_data(avi_state *st, int64_t offset, unsigned char *buffer,
                         size_t max)
@@ -64,38 +75,27 @@ static void report_avih(avi_state *st, const unsigned char *b, size_t n,
                         int d)
 {
     if (n < 40) {
-        indent(st, d);
-        fprintf(st->out, "(main header too short: %zu bytes)\n", n);
+        line(st, d, "(main header too short: %zu bytes)\n", n);
         return;
     }
     uint32_t flags = get_le32(b + 12);
     st->avih_frames = (int)get_le32(b + 16);
-    indent(st, d);
-    fprintf(st->out, "Microseconds per frame: %u", get_le32(b));
+    line(st, d, "Microseconds per frame: %u", get_le32(b));
     if (get_le32(b) > 0)
         fprintf(st->out, " (%.3f fps)", 1e6 / get_le32(b));
     fprintf(st->out, "\n");
-    indent(st, d);
-    fprintf(st->out, "Max bytes per second:   %u\n", get_le32(b + 4));
-    indent(st, d);
-    fprintf(st->out, "Padding granularity:    %u\n", get_le32(b + 8));
-    indent(st, d);
-    fprintf(st->out, "Flags:                  0x%08x%s%s%s%s\n", flags,
+    line(st, d, "Max bytes per second:   %u\n", get_le32(b + 4));
+    line(st, d, "Padding granularity:    %u\n", get_le32(b + 8));
+    line(st, d, "Flags:                  0x%08x%s%s%s%s\n", flags,
             flags & 0x10 ? " HASINDEX" : "", flags & 0x20 ? " MUSTUSEINDEX" : "",
             flags & 0x100 ? " ISINTERLEAVED" : "",
             flags & 0x10000 ? " WASCAPTUREFILE" : "");
-    indent(st, d);
-    fprintf(st->out, "Total frames:           %u\n", get_le32(b + 16));
-    indent(st, d);
-    fprintf(st->out, "Initial frames:         %u\n", get_le32(b + 20));
-    indent(st, d);
-    fprintf(st->out, "Streams:                %u\n", get_le32(b + 24));
-    indent(st, d);
-    fprintf(st->out, "Suggested buffer size:  %u\n", get_le32(b + 28));
-    indent(st, d);
-    fprintf(st->out, "Width:                  %u\n", get_le32(b + 32));
-    indent(st, d);
-    fprintf(st->out, "Height:                 %u\n", get_le32(b + 36));
+    line(st, d, "Total frames:           %u\n", get_le32(b + 16));
+    line(st, d, "Initial frames:         %u\n", get_le32(b + 20));
+    line(st, d, "Streams:                %u\n", get_le32(b + 24));
+    line(st, d, "Suggested buffer size:  %u\n", get_le32(b + 28));
+    line(st, d, "Width:                  %u\n", get_le32(b + 32));
+    line(st, d, "Height:                 %u\n", get_le32(b + 36));
 }
 
 static void report_strh(avi_state *st, const unsigned char *b, size_t n,
@@ -103,44 +103,31 @@ static void report_strh(avi_state *st, const unsigned char *b, size_t n,
 {
     char type[5], handler[5];
     if (n < 48) {
-        indent(st, d);
-        fprintf(st->out, "(stream header too short: %zu bytes)\n", n);
+        line(st, d, "(stream header too short: %zu bytes)\n", n);
         return;
     }
     fourcc_text(b, type);
     fourcc_text(b + 4, handler);
     memcpy(st->last_stream_type, type, 5);
     uint32_t scale = get_le32(b + 20), rate = get_le32(b + 24);
-    indent(st, d);
-    fprintf(st->out, "Type:                   %s\n", type);
-    indent(st, d);
-    fprintf(st->out, "Handler:                %s (0x%08x)\n", handler,
+    line(st, d, "Type:                   %s\n", type);
+    line(st, d, "Handler:                %s (0x%08x)\n", handler,
             get_le32(b + 4));
-    indent(st, d);
-    fprintf(st->out, "Flags:                  0x%08x\n", get_le32(b + 8));
-    indent(st, d);
-    fprintf(st->out, "Priority, language:     %u, %u\n", get_le16(b + 12),
+    line(st, d, "Flags:                  0x%08x\n", get_le32(b + 8));
+    line(st, d, "Priority, language:     %u, %u\n", get_le16(b + 12),
             get_le16(b + 14));
-    indent(st, d);
-    fprintf(st->out, "Initial frames:         %u\n", get_le32(b + 16));
-    indent(st, d);
-    fprintf(st->out, "Scale / rate:           %u / %u", scale, rate);
+    line(st, d, "Initial frames:         %u\n", get_le32(b + 16));
+    line(st, d, "Scale / rate:           %u / %u", scale, rate);
     if (scale > 0)
         fprintf(st->out, " (%.3f per second)", (double)rate / scale);
     fprintf(st->out, "\n");
-    indent(st, d);
-    fprintf(st->out, "Start:                  %u\n", get_le32(b + 28));
-    indent(st, d);
-    fprintf(st->out, "Length:                 %u\n", get_le32(b + 32));
-    indent(st, d);
-    fprintf(st->out, "Suggested buffer size:  %u\n", get_le32(b + 36));
-    indent(st, d);
-    fprintf(st->out, "Quality:                %d\n", (int32_t)get_le32(b + 40));
-    indent(st, d);
-    fprintf(st->out, "Sample size:            %u\n", get_le32(b + 44));
+    line(st, d, "Start:                  %u\n", get_le32(b + 28));
+    line(st, d, "Length:                 %u\n", get_le32(b + 32));
+    line(st, d, "Suggested buffer size:  %u\n", get_le32(b + 36));
+    line(st, d, "Quality:                %d\n", (int32_t)get_le32(b + 40));
+    line(st, d, "Sample size:            %u\n", get_le32(b + 44));
     if (n >= 56) {
-        indent(st, d);
-        fprintf(st->out, "Frame rectangle:        %d, %d, %d, %d\n",
+        line(st, d, "Frame rectangle:        %d, %d, %d, %d\n",
                 (int16_t)get_le16(b + 48), (int16_t)get_le16(b + 50),
                 (int16_t)get_le16(b + 52), (int16_t)get_le16(b + 54));
     }
@@ -152,54 +139,35 @@ static void report_strf(avi_state *st, const unsigned char *b, size_t n,
     if (strcmp(st->last_stream_type, "vids") == 0 && n >= 40) {
         char compression[5];
         fourcc_of_value(get_le32(b + 16), compression);
-        indent(st, d);
-        fprintf(st->out, "BITMAPINFOHEADER size:  %u\n", get_le32(b));
-        indent(st, d);
-        fprintf(st->out, "Width:                  %d\n", (int32_t)get_le32(b + 4));
-        indent(st, d);
-        fprintf(st->out, "Height:                 %d%s\n",
+        line(st, d, "BITMAPINFOHEADER size:  %u\n", get_le32(b));
+        line(st, d, "Width:                  %d\n", (int32_t)get_le32(b + 4));
+        line(st, d, "Height:                 %d%s\n",
                 (int32_t)get_le32(b + 8),
                 (int32_t)get_le32(b + 8) < 0 ? " (top-down)" : "");
-        indent(st, d);
-        fprintf(st->out, "Planes:                 %u\n", get_le16(b + 12));
-        indent(st, d);
-        fprintf(st->out, "Bit count:              %u\n", get_le16(b + 14));
-        indent(st, d);
-        fprintf(st->out, "Compression:            %s (0x%08x)\n", compression,
+        line(st, d, "Planes:                 %u\n", get_le16(b + 12));
+        line(st, d, "Bit count:              %u\n", get_le16(b + 14));
+        line(st, d, "Compression:            %s (0x%08x)\n", compression,
                 get_le32(b + 16));
-        indent(st, d);
-        fprintf(st->out, "Image size:             %u\n", get_le32(b + 20));
-        indent(st, d);
-        fprintf(st->out, "Pixels per metre x, y:  %d, %d\n",
+        line(st, d, "Image size:             %u\n", get_le32(b + 20));
+        line(st, d, "Pixels per metre x, y:  %d, %d\n",
                 (int32_t)get_le32(b + 24), (int32_t)get_le32(b + 28));
-        indent(st, d);
-        fprintf(st->out, "Colours used:           %u\n", get_le32(b + 32));
-        indent(st, d);
-        fprintf(st->out, "Colours important:      %u\n", get_le32(b + 36));
+        line(st, d, "Colours used:           %u\n", get_le32(b + 32));
+        line(st, d, "Colours important:      %u\n", get_le32(b + 36));
         if (n > 40) {
-            indent(st, d);
-            fprintf(st->out, "Extra data (palette):   %zu bytes\n", n - 40);
+            line(st, d, "Extra data (palette):   %zu bytes\n", n - 40);
         }
     } else if (strcmp(st->last_stream_type, "auds") == 0 && n >= 16) {
-        indent(st, d);
-        fprintf(st->out, "Format tag:             0x%04x\n", get_le16(b));
-        indent(st, d);
-        fprintf(st->out, "Channels:               %u\n", get_le16(b + 2));
-        indent(st, d);
-        fprintf(st->out, "Samples per second:     %u\n", get_le32(b + 4));
-        indent(st, d);
-        fprintf(st->out, "Average bytes/second:   %u\n", get_le32(b + 8));
-        indent(st, d);
-        fprintf(st->out, "Block align:            %u\n", get_le16(b + 12));
-        indent(st, d);
-        fprintf(st->out, "Bits per sample:        %u\n", get_le16(b + 14));
+        line(st, d, "Format tag:             0x%04x\n", get_le16(b));
+        line(st, d, "Channels:               %u\n", get_le16(b + 2));
+        line(st, d, "Samples per second:     %u\n", get_le32(b + 4));
+        line(st, d, "Average bytes/second:   %u\n", get_le32(b + 8));
+        line(st, d, "Block align:            %u\n", get_le16(b + 12));
+        line(st, d, "Bits per sample:        %u\n", get_le16(b + 14));
         if (n >= 18) {
-            indent(st, d);
-            fprintf(st->out, "Extra size:             %u\n", get_le16(b + 16));
+            line(st, d, "Extra size:             %u\n", get_le16(b + 16));
         }
     } else {
-        indent(st, d);
-        fprintf(st->out, "(format of a '%s' stream, %zu bytes)\n",
+        line(st, d, "(format of a '%s' stream, %zu bytes)\n",
                 st->last_stream_type, n);
     }
 }
@@ -211,8 +179,7 @@ static void report_indx(avi_state *st, const unsigned char *b, size_t n,
         return;
     char chunk_id[5];
     fourcc_text(b + 8, chunk_id);
-    indent(st, d);
-    fprintf(st->out, "OpenDML index: %s index, sub type %u, %u entries of "
+    line(st, d, "OpenDML index: %s index, sub type %u, %u entries of "
             "%u dwords, chunk id %s\n",
             b[3] == 0 ? "super" : b[3] == 1 ? "standard" : "other", b[2],
             get_le32(b + 4), get_le16(b), chunk_id);
@@ -222,8 +189,7 @@ static void report_indx(avi_state *st, const unsigned char *b, size_t n,
 static void report_text(avi_state *st, const unsigned char *b, size_t n,
                         int d, const char *label)
 {
-    indent(st, d);
-    fprintf(st->out, "%s: ", label);
+    line(st, d, "%s: ", label);
     for (size_t i = 0; i < n && b[i]; i++)
         fputc(isprint(b[i]) || b[i] >= 0x80 ? b[i] : '.', st->out);
     fputc('\n', st->out);
@@ -269,8 +235,7 @@ static void walk(avi_state *st, int64_t offset, int64_t end, int depth,
 
     while (offset + 8 <= end) {
         if (read_data(st, offset, head, 12) < 8) {
-            indent(st, depth);
-            fprintf(st->out, "(cannot read at offset %lld)\n",
+            line(st, depth, "(cannot read at offset %lld)\n",
                     (long long)offset);
             return;
         }
@@ -292,8 +257,7 @@ static void walk(avi_state *st, int64_t offset, int64_t end, int depth,
                     (long long)offset, size);
         }
         if (data + size > st->file_size) {
-            indent(st, depth + 1);
-            fprintf(st->out, "(truncated: the file ends at %lld)\n",
+            line(st, depth + 1, "(truncated: the file ends at %lld)\n",
                     (long long)st->file_size);
         }
 
@@ -308,8 +272,7 @@ static void walk(avi_state *st, int64_t offset, int64_t end, int depth,
                 count_movi(st, data + 4, data + size, 0);
                 for (int i = 0; i < MAX_STREAMS; i++) {
                     if (st->chunks[i] > before[i]) {
-                        indent(st, depth + 1);
-                        fprintf(st->out, "stream %d: %lld chunk(s)\n", i,
+                        line(st, depth + 1, "stream %d: %lld chunk(s)\n", i,
                                 (long long)(st->chunks[i] - before[i]));
                     }
                 }
@@ -334,18 +297,15 @@ static void walk(avi_state *st, int64_t offset, int64_t end, int depth,
             else if (strcmp(id, "strn") == 0)
                 report_text(st, b, n, d, "Stream name");
             else if (strcmp(id, "strd") == 0) {
-                indent(st, d);
-                fprintf(st->out, "Codec data: %u bytes\n", size);
+                line(st, d, "Codec data: %u bytes\n", size);
             } else if (strcmp(id, "indx") == 0)
                 report_indx(st, b, n, d);
             else if (strcmp(id, "dmlh") == 0 && n >= 4) {
                 st->dmlh_frames = (int)get_le32(b);
-                indent(st, d);
-                fprintf(st->out, "OpenDML total frames: %u\n", get_le32(b));
+                line(st, d, "OpenDML total frames: %u\n", get_le32(b));
             } else if (strcmp(id, "idx1") == 0) {
                 st->idx1_entries = (int)(size / 16);
-                indent(st, d);
-                fprintf(st->out, "Index entries: %u\n", size / 16);
+                line(st, d, "Index entries: %u\n", size / 16);
             } else if (list_type && strcmp(list_type, "INFO") == 0)
                 report_text(st, b, n, d, id);
             free(b);

@@ -205,8 +205,7 @@ namespace PIPP_Application
         {
             MethodInvoker mi = delegate
             {
-                bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, progress));
-                label.Text = progress.ToString() + "%";
+                set_progress(bar, label, progress, 100);
             };
             this.Invoke(mi);
         }

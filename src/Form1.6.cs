@@ -220,6 +220,7 @@ namespace PIPP_Application
             this.dark_frame_optionsGB.TabIndex = 8;
             this.dark_frame_optionsGB.TabStop = false;
             this.dark_frame_optionsGB.Text = "Dark Frame Options";
+            this.dark_frame_optionsGB.EnabledChanged += new System.EventHandler(this.handle_dark_file_enables);
             // 
             // dark_directoryLAB
             // 

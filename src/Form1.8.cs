@@ -21,15 +21,12 @@ namespace PIPP_Application
 
             reset_options();
 
-            if (cPersistentData.inputdatetimeformat >= 0 && cPersistentData.inputdatetimeformat < inputdatetimeformatCB.Items.Count)
+            if (cPersistentData.winjupos_remember)
                 inputdatetimeformatCB.SelectedIndex = cPersistentData.inputdatetimeformat;
 
             check_updatesMenuItem.Checked = cPersistentData.check_for_updates;
             use_ram_buffersMenuItem.Checked = cPersistentData.use_ram_buffers;
             open_folderCB.Checked = cPersistentData.open_output_folder;
-
-            if (cPersistentData.output_directory != "")
-                outputdirectoryTB.Text = cPersistentData.output_directory;
 
             // The designer leaves these dependent controls enabled, and reset_options changes
             // none of the boxes that decide them, so their handlers run once here.
@@ -281,7 +278,7 @@ namespace PIPP_Application
             if (test_run_dialog != null && test_run_dialog.IsDisposed == false)
             {
                 test_run_dialog.enable_afb(is_afb_enabled());
-                test_run_dialog.Refresh();
+                test_run_dialog.update_image();
             }
         }
 

@@ -121,6 +121,7 @@ namespace PIPP_Application
                 flat_dark_filelist.Items.Count > 0 && flat_dark_frame_subtractionCB.Checked && flat_filelist.Items.Count > 0 && flat_frame_calibrationCB.Checked);
             reset_progress(flat_stacking_progress_PAN, flat_stackingPB, flat_stackingLAB,
                 flat_filelist.Items.Count > 0 && flat_frame_calibrationCB.Checked);
+            calibrationGB.Visible = (dark_filelist.Items.Count > 0 && dark_frame_subtractionCB.Checked) || (flat_filelist.Items.Count > 0 && flat_frame_calibrationCB.Checked);
             dark_frame_stackingLAB.Text = "Stacking " + dark_filelist.total_frame_count + " dark frames";
             flat_dark_frame_stackingLAB.Text = "Stacking " + flat_dark_filelist.total_frame_count + " flat dark frames";
             flat_frame_stackingLAB.Text = "Stacking " + flat_filelist.total_frame_count + " flat frames";
@@ -131,12 +132,18 @@ namespace PIPP_Application
             processfileLAB.Text = "File 0 of 0";
             fileLAB.Text = "File: none";
 
-            statusstateLAB.Text = test_run ? "TEST RUN" : "PROCESSING";
             enable_controls_while_idle(false);
-            if (!test_run)
+            if (test_run)
+            {
+                statusstateLAB.Text = "TEST RUN";
+                outputTB.AppendText("Test run started " + DateTime.Now.ToString() + "\r\n");
+            }
+            else
+            {
+                statusstateLAB.Text = "PROCESSING";
                 tabControl1.SelectedTab = tabPage6;
-
-            outputTB.AppendText((test_run ? "Test run" : "Processing run") + " started " + DateTime.Now.ToString() + "\r\n");
+                outputTB.AppendText("Processing run started " + DateTime.Now.ToString() + "\r\n");
+            }
             test_input_frame = "";
             processed_killed = false;
             pipp_process_exited = false;
@@ -212,7 +219,9 @@ namespace PIPP_Application
 
         private static void set_progress(ProgressBar bar, Label label, int done, int total)
         {
-            int percent = (total > 0) ? (int)Math.Min(100L, Math.Max(0L, 100L * done / total)) : 0;
+            int percent = 0;
+            if (total > 0)
+                percent = (int)Math.Min(100L, Math.Max(0L, 100L * done / total));
             bar.Value = percent;
             if (label != null)
                 label.Text = percent.ToString() + "%";
@@ -237,7 +246,7 @@ namespace PIPP_Application
             int numbers = 0;
             while (numbers + 1 < words.Length && int.TryParse(words[numbers + 1], out values[numbers]))
                 numbers++;
-            string rest = (words.Length > numbers + 1) ? String.Join(" ", words, numbers + 1, words.Length - numbers - 1) : "";
+            string rest = String.Join(" ", words, numbers + 1, words.Length - numbers - 1);
 
             if (words[0] == "FILE" && numbers >= 2)
             {
@@ -315,7 +324,10 @@ namespace PIPP_Application
             pipp_process.CancelErrorRead();
             pipp_process_running = false;
             statusstateLAB.Text = "IDLE";
-            outputTB.AppendText((processed_killed ? "Cancelled " : "Finished ") + DateTime.Now.ToString() + "\r\n");
+            if (processed_killed)
+                outputTB.AppendText("Cancelled " + DateTime.Now.ToString() + "\r\n");
+            else
+                outputTB.AppendText("Finished " + DateTime.Now.ToString() + "\r\n");
             enable_controls_while_idle(true);
 
             if (!test_run && !processed_killed && open_folderCB.Checked)

@@ -169,6 +169,8 @@ namespace PIPP_Application
                     avi_settings1LAB.Text = "TIF (GIF or AVI Required)";
                 else if (this.outputpngRB.Checked)
                     avi_settings1LAB.Text = "PNG (GIF or AVI Required)";
+                else if (outputfitsRB.Checked)
+                    avi_settings1LAB.Text = "FITS (GIF or AVI Required)";
                 else
                     avi_settings1LAB.Text = "BMP (GIF or AVI Required)";
 
@@ -273,7 +275,10 @@ namespace PIPP_Application
             // zero.
             flat_dark_frames_stacked = 0;
 
-            flat_dark_directoryTB.Text = (flat_dark_filelist.Items.Count > 0) ? flat_dark_filelist.Items[0].SubItems[1].Text : "";
+            if (flat_dark_filelist.Items.Count > 0)
+                flat_dark_directoryTB.Text = flat_dark_filelist.Items[0].SubItems[1].Text;
+            else
+                flat_dark_directoryTB.Text = "";
             tab_flat_dark_files.Text = "Flat Dark Files (" + arg_list.FrameCount.ToString() + " frames)";
         }
 
@@ -367,7 +372,10 @@ namespace PIPP_Application
             // Any change to the flat list makes the earlier flat stack count stale.
             flat_frames_stacked = 0;
 
-            flat_directoryTB.Text = (flat_filelist.Items.Count > 0) ? flat_filelist.Items[0].SubItems[1].Text : "";
+            if (flat_filelist.Items.Count > 0)
+                flat_directoryTB.Text = flat_filelist.Items[0].SubItems[1].Text;
+            else
+                flat_directoryTB.Text = "";
             tab_flat_files.Text = "Flat Files (" + arg_list.FrameCount.ToString() + " frames)";
         }
 
@@ -468,7 +476,10 @@ namespace PIPP_Application
             // Any change to the dark list makes the earlier dark stack count stale.
             dark_frames_stacked = 0;
 
-            dark_directoryTB.Text = (dark_filelist.Items.Count > 0) ? dark_filelist.Items[0].SubItems[1].Text : "";
+            if (dark_filelist.Items.Count > 0)
+                dark_directoryTB.Text = dark_filelist.Items[0].SubItems[1].Text;
+            else
+                dark_directoryTB.Text = "";
             tab_dark_files.Text = "Dark Files (" + arg_list.FrameCount.ToString() + " frames)";
         }
 

@@ -104,9 +104,9 @@ namespace PIPP_Application
                 // All three parses run on every line, whatever type its key takes, and each case
                 // reads only the result it needs. A failed TryParse leaves false, 0 or 0m in its
                 // out variable. The cases assign before known_field is checked, so a value that
-                // fails to parse still writes that default to the control, and the line is also
-                // listed as an error. bool.TryParse accepts "True" or "False" in any letter case;
-                // "1" or "yes" fail.
+                // fails to parse still writes that default to a control whose range holds it, and
+                // the line is also listed as an error. bool.TryParse accepts "True" or "False" in
+                // any letter case; "1" or "yes" fail.
                 fail_parse_bool = !bool.TryParse(linevalue, out parse_bool);
                 int parse_int;
                 // int.TryParse allows surrounding whitespace and a leading sign but no decimal
@@ -120,7 +120,10 @@ namespace PIPP_Application
                 // Keys are matched exactly and case-sensitively, so renaming a case makes existing
                 // files report that key as an error. Lines are applied in file order. When a key
                 // repeats, or two keys drive the same control (FPS_AS_INPUT and AVI_FPS_AS_INPUT,
-                // for example), the later line decides.
+                // for example), the later line decides. A number that a control's range does not
+                // hold is not written: the control stays as it was and the line is listed.
+                try
+                {
                 switch (linevars[0])
                 {
                     case "BATCH_MODE":
@@ -971,6 +974,11 @@ namespace PIPP_Application
                         // Unmatched keys fall through to here and are always listed.
                         known_field = false;
                         break;
+                }
+                }
+                catch (ArgumentOutOfRangeException)
+                {
+                    known_field = false;
                 }
                 // Each failing line adds "KEY 'value'" on its own line, for example "GAMMA 'abc'".
                 // The quotes make an empty value show as ''.

@@ -62,7 +62,7 @@ namespace PIPP_Application
 					button_panel.Controls.Add(button);
 					if (box.AcceptButton == null)
 						box.AcceptButton = button;
-					if (button_result == DialogResult.Cancel || button_result == DialogResult.No)
+					if (button_result == DialogResult.No)
 						box.CancelButton = button;
 				}
 
@@ -84,20 +84,9 @@ namespace PIPP_Application
 
 		static DialogResult[] get_button_results(MessageBoxButtons buttons)
 		{
-			switch (buttons) {
-				case MessageBoxButtons.OKCancel:
-					return new DialogResult[] {DialogResult.OK, DialogResult.Cancel};
-				case MessageBoxButtons.AbortRetryIgnore:
-					return new DialogResult[] {DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore};
-				case MessageBoxButtons.YesNoCancel:
-					return new DialogResult[] {DialogResult.Yes, DialogResult.No, DialogResult.Cancel};
-				case MessageBoxButtons.YesNo:
-					return new DialogResult[] {DialogResult.Yes, DialogResult.No};
-				case MessageBoxButtons.RetryCancel:
-					return new DialogResult[] {DialogResult.Retry, DialogResult.Cancel};
-				default:
-					return new DialogResult[] {DialogResult.OK};
-			}
+			if (buttons == MessageBoxButtons.YesNo)
+				return new DialogResult[] {DialogResult.Yes, DialogResult.No};
+			return new DialogResult[] {DialogResult.OK};
 		}
 
 		static Icon get_system_icon(MessageBoxIcon icon)
@@ -107,10 +96,6 @@ namespace PIPP_Application
 					return SystemIcons.Information;
 				case MessageBoxIcon.Error:
 					return SystemIcons.Error;
-				case MessageBoxIcon.Warning:
-					return SystemIcons.Warning;
-				case MessageBoxIcon.Question:
-					return SystemIcons.Question;
 				default:
 					return null;
 			}

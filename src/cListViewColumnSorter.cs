@@ -5,9 +5,8 @@ using System.Windows.Forms;
 namespace PIPP_Application
 {
 	/// <summary>
-	/// The IComparer that c_filelist sorts by. SortOrder.None keeps the items in the order they
-	/// were added; otherwise the items compare by the subitem in SortColumn, by its Tag where one
-	/// is set, with numbers compared as numbers.
+	/// The IComparer that c_filelist sorts by while a column is sorted: the items compare by the
+	/// subitem in SortColumn, by its Tag where one is set, with numbers compared as numbers.
 	/// </summary>
 	public class cListViewColumnSorter : IComparer
 	{
@@ -28,9 +27,6 @@ namespace PIPP_Application
 
 		public int Compare(object x, object y)
 		{
-			if (order == SortOrder.None)
-				return 0;
-
 			ListViewItem item_x = (ListViewItem)x;
 			ListViewItem item_y = (ListViewItem)y;
 			int result = compare_values(sort_value(item_x), sort_value(item_y));
@@ -42,8 +38,6 @@ namespace PIPP_Application
 
 		object sort_value(ListViewItem item)
 		{
-			if (sort_column >= item.SubItems.Count)
-				return "";
 			ListViewItem.ListViewSubItem subitem = item.SubItems[sort_column];
 			if (subitem.Tag != null)
 				return subitem.Tag;

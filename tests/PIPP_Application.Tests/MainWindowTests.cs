@@ -225,6 +225,7 @@ namespace PIPP_Application.Tests
 		{
 			window.get<CheckBox>("open_folderCB").Checked = true;
 			window.get<ToolStripMenuItem>("use_ram_buffersMenuItem").Checked = false;
+			window.get<CheckBox>("wjpos_rememberCB").Checked = true;
 			window.get<ComboBox>("inputdatetimeformatCB").SelectedIndex = 4;
 			window.get<NumericUpDown>("gammaNUD").Value = 1.5m;
 
@@ -238,13 +239,18 @@ namespace PIPP_Application.Tests
 
 			window.click("loadOptionsFromLastSessionToolStripMenuItem_Click");
 			Assert.Equal(1.5m, window.get<NumericUpDown>("gammaNUD").Value);
+
+			window.get<CheckBox>("wjpos_rememberCB").Checked = false;
+			window.click("menuQuit_Click");
+			window = new MainWindow();
+			Assert.Equal(0, window.get<ComboBox>("inputdatetimeformatCB").SelectedIndex);
 		}
 
 		[Fact]
 		public void an_options_file_is_checked_before_it_is_applied()
 		{
 			string not_options = files.text("other.pof", "GAMMA 2.0\n");
-			string with_errors = files.text("errors.pof", "[PIPP OPTIONS FILE]\nGAMMA 2.0\nMEDIAN_FILTER maybe\nNO_SUCH_KEY 1\n");
+			string with_errors = files.text("errors.pof", "[PIPP OPTIONS FILE]\nGAMMA 2.0\nMEDIAN_FILTER maybe\nNO_SUCH_KEY 1\nGAMMA abc\nGIF_BIT_DEPTH_VAL 5\n");
 
 			List<string> shown = TestFiles.closing_dialogs(() => window.call("load_options", not_options));
 			Assert.Equal(1.0m, window.get<NumericUpDown>("gammaNUD").Value);
@@ -252,7 +258,9 @@ namespace PIPP_Application.Tests
 
 			shown = TestFiles.closing_dialogs(() => window.call("load_options", with_errors));
 			Assert.Equal(2.0m, window.get<NumericUpDown>("gammaNUD").Value);
-			Assert.Contains(shown, text => text.Contains("2 Errors Found") && text.Contains("MEDIAN_FILTER 'maybe'") && text.Contains("NO_SUCH_KEY '1'"));
+			Assert.Equal(6, window.get<NumericUpDown>("gif_bit_depthNUD").Value);
+			Assert.Contains(shown, text => text.Contains("4 Errors Found") && text.Contains("MEDIAN_FILTER 'maybe'") && text.Contains("NO_SUCH_KEY '1'")
+				&& text.Contains("GAMMA 'abc'") && text.Contains("GIF_BIT_DEPTH_VAL '5'"));
 		}
 
 		[Fact]
@@ -272,6 +280,16 @@ namespace PIPP_Application.Tests
 			Assert.Equal(minimum.Value, maximum.Value);
 			maximum.Value = minimum.Value - 1;
 			Assert.True(minimum.Value <= maximum.Value);
+
+			window.get<RadioButton>("outputfitsRB").Checked = true;
+			Assert.Equal("FITS (GIF or AVI Required)", window.get<Label>("avi_settings1LAB").Text);
+
+			GroupBox hot_pixels = window.get<GroupBox>("hot_pixels_optionsGB");
+			window.get<CheckBox>("dark_frame_subtractionCB").Checked = true;
+			window.get<c_filelist>("dark_filelist").add_source(new string[] {files.image("dark.png", 4, 4, Color.Black)});
+			Assert.True(hot_pixels.Enabled);
+			window.click("remove_all_dark_filesBUT_Click");
+			Assert.False(hot_pixels.Enabled);
 		}
 	}
 }

@@ -91,6 +91,7 @@ namespace PIPP_Application.Tests
 			Assert.Equal("IDLE", window.get<Label>("statusstateLAB").Text);
 			Assert.True(window.get<Button>("runBTN").Enabled);
 			Assert.True(window.get<Button>("output_folderBTN").Enabled);
+			Assert.False(window.get<GroupBox>("calibrationGB").Visible);
 		}
 
 		public void a_test_run_fills_the_test_run_window()
@@ -112,11 +113,23 @@ namespace PIPP_Application.Tests
 			Assert.Same(dialog, window.get<testrunForm>("test_run_dialog"));
 			Assert.Equal("PIPP - Oject Detect Threshold", dialog.Text);
 			Assert.Equal("5", label_of(dialog, "detect_thresholdLAB"));
+
+			// The boxes are drawn as the options change.
+			int paints = 0;
+			control_of(dialog, "testrunPB").Paint += delegate { paints++; };
+			window.get<CheckBox>("aoi_enableCB").Checked = true;
+			Application.DoEvents();
+			Assert.True(paints > 0);
+		}
+
+		static Control control_of(testrunForm dialog, string name)
+		{
+			return (Control)typeof(testrunForm).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
 		}
 
 		static string label_of(testrunForm dialog, string name)
 		{
-			return ((Label)typeof(testrunForm).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog)).Text;
+			return control_of(dialog, name).Text;
 		}
 
 		public void dark_frames_are_stacked_once_and_the_master_is_applied()
@@ -136,6 +149,7 @@ namespace PIPP_Application.Tests
 			Assert.Contains("Using cached master dark frame", second_log);
 			Assert.Equal(2, window.get<int>("dark_frames_stacked"));
 			Assert.Equal(100, window.get<ProgressBar>("dark_stackingPB").Value);
+			Assert.True(window.get<GroupBox>("calibrationGB").Visible);
 			// The master averages 5 and 15; the frames are 5, 15 and 25.
 			Assert.Equal(0, grey_at(Path.Combine(output, "saturn_00001_pipp.png")));
 			Assert.Equal(15, grey_at(Path.Combine(output, "saturn_00003_pipp.png")));

@@ -115,13 +115,13 @@ namespace PIPP_Application
 
             Directory.CreateDirectory(temp_directory);
 
-            reset_progress(dark_stacking_progress_PAN, dark_stackingPB, dark_stackingLAB,
-                dark_filelist.Items.Count > 0 && dark_frame_subtractionCB.Checked);
+            bool stack_darks = dark_filelist.Items.Count > 0 && dark_frame_subtractionCB.Checked;
+            bool stack_flats = flat_filelist.Items.Count > 0 && flat_frame_calibrationCB.Checked;
+            reset_progress(dark_stacking_progress_PAN, dark_stackingPB, dark_stackingLAB, stack_darks);
             reset_progress(flat_dark_stacking_progress_PAN, flat_dark_stackingPB, flat_dark_stackingLAB,
-                flat_dark_filelist.Items.Count > 0 && flat_dark_frame_subtractionCB.Checked && flat_filelist.Items.Count > 0 && flat_frame_calibrationCB.Checked);
-            reset_progress(flat_stacking_progress_PAN, flat_stackingPB, flat_stackingLAB,
-                flat_filelist.Items.Count > 0 && flat_frame_calibrationCB.Checked);
-            calibrationGB.Visible = (dark_filelist.Items.Count > 0 && dark_frame_subtractionCB.Checked) || (flat_filelist.Items.Count > 0 && flat_frame_calibrationCB.Checked);
+                flat_dark_filelist.Items.Count > 0 && flat_dark_frame_subtractionCB.Checked && stack_flats);
+            reset_progress(flat_stacking_progress_PAN, flat_stackingPB, flat_stackingLAB, stack_flats);
+            calibrationGB.Visible = stack_darks || stack_flats;
             dark_frame_stackingLAB.Text = "Stacking " + dark_filelist.total_frame_count + " dark frames";
             flat_dark_frame_stackingLAB.Text = "Stacking " + flat_dark_filelist.total_frame_count + " flat dark frames";
             flat_frame_stackingLAB.Text = "Stacking " + flat_filelist.total_frame_count + " flat frames";

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using System.Security.Policy;
@@ -113,10 +114,9 @@ namespace PIPP_Application
                 // point, so "12.0" fails here and the line is listed.
                 fail_parse_int = !int.TryParse(linevalue, out parse_int);
                 decimal parse_decimal;
-                // With no culture given, this parses with the current culture's decimal and group
-                // separators, so the same file can read differently on systems with different
-                // number formats.
-                fail_parse_decimal = !decimal.TryParse(linevalue, out parse_decimal);
+                // save_options writes decimals with a dot, so they are read the same way whatever
+                // the system's number format.
+                fail_parse_decimal = !decimal.TryParse(linevalue, NumberStyles.Number, CultureInfo.InvariantCulture, out parse_decimal);
                 // Keys are matched exactly and case-sensitively, so renaming a case makes existing
                 // files report that key as an error. Lines are applied in file order. When a key
                 // repeats, or two keys drive the same control (FPS_AS_INPUT and AVI_FPS_AS_INPUT,

@@ -127,11 +127,13 @@ namespace PIPP_Application
                 image_path = output_frame_image;
 
             try {
-               FileStream       reader;
+                Image           previous_image = testrunPB.Image;
 
-                reader                  = new FileStream (image_path, FileMode.Open, FileAccess.Read);
-                testrunPB.Image         = Image.FromStream (reader);
-                reader.Close ();
+                using (FileStream reader = new FileStream (image_path, FileMode.Open, FileAccess.Read))
+                    testrunPB.Image         = Image.FromStream (reader);
+                // The frame shown before is released at once, as frames can be large.
+                if (previous_image != null)
+                    previous_image.Dispose ();
 
                 if (testrunPB.Image.Width != image_width || testrunPB.Image.Height != image_height)
                 {

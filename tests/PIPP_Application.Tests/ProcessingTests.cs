@@ -183,6 +183,14 @@ namespace PIPP_Application.Tests
 		public void a_cancel_ends_the_run()
 		{
 			window.get<c_filelist>("image_filelist").add_source(new string[] {files.ser("long.ser", 320, 240, 150, 0, 8, 0)});
+			window.get<c_filelist>("dark_filelist").add_source(new string[] {files.ser("dark.ser", 320, 240, 2, 0, 8, 0)});
+
+			// Cancelled before the darks are stacked, while pipp_core has never been started.
+			window.click("runBTN_Click");
+			window.click("killpippBTN_Click");
+			window.wait_for_processing();
+			Assert.Empty(written());
+			Assert.Contains("Cancelled", window.get<TextBox>("outputTB").Text);
 
 			window.click("runBTN_Click");
 			while (window.get<ProgressBar>("processPB").Value == 0 && (bool)window.call("processing_acive"))

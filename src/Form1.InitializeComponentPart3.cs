@@ -6,7 +6,7 @@ namespace PIPP_Application
 {
 	public partial class Form1 : Form
 	{
-		#region Initalise Component
+		#region Initialise Component
 		// #################################
 		// INITIALISE COMPONENT ROUTINES
 		// #################################
@@ -450,7 +450,7 @@ namespace PIPP_Application
 			outputdirectoryTB.Size = new System.Drawing.Size(386, 20);
 			outputdirectoryTB.TabIndex = 1;
 			outputdirectoryTB.Tag = "";
-			outputdirectoryTB.Text = "Default (Source File Directory)";
+			outputdirectoryTB.Text = default_output_directory_text;
 			outputdirectoryTB.WordWrap = false;
 			defaultouputdirBUT.Location = new System.Drawing.Point(4, 43);
 			defaultouputdirBUT.Name = "defaultouputdirBUT";

@@ -53,7 +53,7 @@ namespace PIPP_Application
             this.flat_dark_frame_subtractionCB.TabIndex = 0;
             this.flat_dark_frame_subtractionCB.Text = "Enable Flat Dark Frame Subtraction";
             this.flat_dark_frame_subtractionCB.UseVisualStyleBackColor = true;
-            this.flat_dark_frame_subtractionCB.CheckedChanged += new System.EventHandler(this.flat_dark_stbtraction_cb_changed);
+            this.flat_dark_frame_subtractionCB.CheckedChanged += new System.EventHandler(this.flat_dark_subtraction_cb_changed);
             // 
             // flat_data_has_bayerCB
             // 

@@ -35,7 +35,7 @@ namespace PIPP_Application
         /// <summary>
         /// The arguments of the current (or last) run, passed to pipp_core.
         /// </summary>
-        private List<string> arg_list2 = new List<string>();
+        private List<string> pipp_arg_list = new List<string>();
 
         // The number of frames each cached master was stacked from; 0 means no master.
         private int dark_frames_stacked = 0;
@@ -53,7 +53,7 @@ namespace PIPP_Application
         private string test_input_frame = "";
         private PIPP.cCalibrationDB db = new PIPP.cCalibrationDB();
 
-        internal bool processing_acive()
+        internal bool processing_active()
         {
             return pipp_process_running;
         }
@@ -109,8 +109,8 @@ namespace PIPP_Application
         private void start_processing()
         {
             // The source files tab refuses an empty list.
-            arg_list2 = new List<string>();
-            if (generate_cmdline_options(ref arg_list2) < 0)
+            pipp_arg_list = new List<string>();
+            if (generate_cmdline_options(ref pipp_arg_list) < 0)
                 return;
 
             Directory.CreateDirectory(temp_directory);
@@ -345,7 +345,7 @@ namespace PIPP_Application
         private void open_output_folder()
         {
             string folder = "";
-            foreach (string arg in arg_list2)
+            foreach (string arg in pipp_arg_list)
             {
                 if (arg.StartsWith("-outdir="))
                     folder = arg.Substring("-outdir=".Length);

@@ -20,7 +20,7 @@ namespace PIPP_Application
         private void do_processing_thread()
         {
             // Goes first. The master frame paths below are built inside the same temp directory.
-            arg_list2.Add("-temp_dir=" + temp_directory);
+            pipp_arg_list.Add("-temp_dir=" + temp_directory);
 
             //
             // STACK DARK FRAMES
@@ -123,8 +123,8 @@ namespace PIPP_Application
                 // Reports 100 on both paths, so the bar completes even when the cached master was
                 // used.
                 set_dark_frame_progress(100);
-                arg_list2.Add("-dark_tmp=" + this.master_dark_tmp_file);
-                arg_list2.Add("-dark_pgm=" + this.master_dark_pgm_file);
+                pipp_arg_list.Add("-dark_tmp=" + this.master_dark_tmp_file);
+                pipp_arg_list.Add("-dark_pgm=" + this.master_dark_pgm_file);
             }
 
 
@@ -138,15 +138,15 @@ namespace PIPP_Application
                 this.gui_progress_callback = new gui_progress_delegate(set_flat_dark_frame_progress);
                 c_dll.set_progress_fn(this.gui_progress_callback);
 
-                MethodInvoker outputmi_flat = delegate()
+                MethodInvoker outputmi_flat_dark = delegate()
                 {
                     this.outputTB.AppendText("Processing Flat Dark Frames \r\n");
                 };
 
-                this.Invoke(outputmi_flat);
+                this.Invoke(outputmi_flat_dark);
 
                 //
-                // calculate the dark progress.
+                // calculate the flat dark progress.
                 //
                 int required_frames = flat_dark_filelist.total_frame_count;
                 if (this.test_run == true)
@@ -155,13 +155,13 @@ namespace PIPP_Application
                         required_frames = 10;
                 }
 
-                MethodInvoker dark_db_query_mi;
-                dark_db_query_mi = delegate
+                MethodInvoker flat_dark_db_query_mi;
+                flat_dark_db_query_mi = delegate
                 {
                     this.db.add_image_calibration_flat_dark(this.flat_dark_directoryTB.Text, ref required_frames);
                 };
 
-                this.Invoke(dark_db_query_mi);
+                this.Invoke(flat_dark_db_query_mi);
 
                 // Set before the cache check, unlike the dark paths, so the flat stack below gets
                 // the flat dark master path even when that master was cached.
@@ -170,29 +170,29 @@ namespace PIPP_Application
 
                 if (this.flat_dark_frames_stacked < required_frames)
                 {
-                    List<string> dark_files = new List<string>();
-                    for (int dark_file_index = 0; dark_file_index < flat_dark_filelist.Items.Count; dark_file_index++)
+                    List<string> flat_dark_files = new List<string>();
+                    for (int flat_dark_file_index = 0; flat_dark_file_index < flat_dark_filelist.Items.Count; flat_dark_file_index++)
                     {
                         string file = "";
-                        MethodInvoker dark_mi_file = delegate()
+                        MethodInvoker flat_dark_mi_file = delegate()
                         {
-                            file = flat_dark_filelist.Items[dark_file_index].Text;
+                            file = flat_dark_filelist.Items[flat_dark_file_index].Text;
                         };
-                        this.Invoke(dark_mi_file);
+                        this.Invoke(flat_dark_mi_file);
 
                         string directory = "";
-                        MethodInvoker dark_mi_directory = delegate()
+                        MethodInvoker flat_dark_mi_directory = delegate()
                         {
-                            directory = flat_dark_filelist.Items[dark_file_index].SubItems[1].Text;
+                            directory = flat_dark_filelist.Items[flat_dark_file_index].SubItems[1].Text;
                         };
-                        this.Invoke(dark_mi_directory);
+                        this.Invoke(flat_dark_mi_directory);
 
                         string filepath = Path.Combine(directory, file);
-                        dark_files.Add(filepath);
+                        flat_dark_files.Add(filepath);
                     }
-                    dark_files.Add("");
+                    flat_dark_files.Add("");
 
-                    int frames_stacked = c_dll.stack_frames(dark_files.ToArray(),
+                    int frames_stacked = c_dll.stack_frames(flat_dark_files.ToArray(),
                         "", this.master_flat_dark_tmp_file, this.master_flat_dark_pgm_file, required_frames);
 
                     if (frames_stacked >= 0)
@@ -214,7 +214,7 @@ namespace PIPP_Application
                 }
 
                 set_flat_dark_frame_progress(100);
-                arg_list2.Add("-flat_dark_tmp=" + this.master_flat_dark_tmp_file);
+                pipp_arg_list.Add("-flat_dark_tmp=" + this.master_flat_dark_tmp_file);
             }
             else
             {
@@ -242,7 +242,7 @@ namespace PIPP_Application
                 this.Invoke(outputmi_flat);
 
                 //
-                // calculate the dark progress.
+                // calculate the flat progress.
                 //
                 int required_frames = flat_filelist.total_frame_count;
                 if (this.test_run == true)
@@ -261,33 +261,33 @@ namespace PIPP_Application
 
                 if (this.flat_frames_stacked < required_frames)
                 {
-                    List<string> dark_files = new List<string>();
+                    List<string> flat_files = new List<string>();
                     for (int file_index = 0; file_index < flat_filelist.Items.Count; file_index++)
                     {
                         string file = "";
-                        MethodInvoker mi_file = delegate()
+                        MethodInvoker flat_mi_file = delegate()
                         {
                             file = flat_filelist.Items[file_index].Text;
                         };
-                        this.Invoke(mi_file);
+                        this.Invoke(flat_mi_file);
 
                         string directory = "";
-                        MethodInvoker mi_directory = delegate()
+                        MethodInvoker flat_mi_directory = delegate()
                         {
                             directory = flat_filelist.Items[file_index].SubItems[1].Text;
                         };
-                        this.Invoke(mi_directory);
+                        this.Invoke(flat_mi_directory);
 
                         string filepath = Path.Combine(directory, file);
-                        dark_files.Add(filepath);
+                        flat_files.Add(filepath);
                     }
-                    dark_files.Add("");
+                    flat_files.Add("");
 
                     this.master_flat_tmp_file = Path.Combine(temp_directory, "pipp_master_flat.tmp");
 
                     // Takes the flat dark master as its second argument, so the flat dark section
                     // must run first. Flats produce no .pgm file.
-                    int frames_stacked = c_dll.stack_frames(dark_files.ToArray(),
+                    int frames_stacked = c_dll.stack_frames(flat_files.ToArray(),
                         this.master_flat_dark_tmp_file, this.master_flat_tmp_file, "", required_frames);
 
                     if (frames_stacked >= 0)
@@ -297,15 +297,15 @@ namespace PIPP_Application
                 }
                 else
                 {
-                    MethodInvoker mi_message = delegate()
+                    MethodInvoker flat_mi_message = delegate()
                     {
                         this.outputTB.AppendText("  Using cached master flat frame \r\n");
                     };
-                    this.Invoke(mi_message);
+                    this.Invoke(flat_mi_message);
                 }
 
                 set_flat_frame_progress(100);
-                arg_list2.Add("-flat_tmp=" + this.master_flat_tmp_file);
+                pipp_arg_list.Add("-flat_tmp=" + this.master_flat_tmp_file);
             }
 
 
@@ -356,7 +356,7 @@ namespace PIPP_Application
                 // options and file names from being sent.
                 MethodInvoker mi = delegate()
                 {
-                    send_arguments_to_pipp_process(ref pipp_stream_writer, ref this.arg_list2);
+                    send_arguments_to_pipp_process(ref pipp_stream_writer, ref this.pipp_arg_list);
                 };
                 this.Invoke(mi);
             }

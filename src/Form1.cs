@@ -314,7 +314,7 @@ namespace PIPP_Application
         #endregion
 
         #region "source files control functions (flat_dark)" 
-        private void flat_dark_stbtraction_cb_changed(Object sender, EventArgs e)
+        private void flat_dark_subtraction_cb_changed(Object sender, EventArgs e)
         {
             // clear frames stacked
             flat_frames_stacked = 0;

@@ -38,7 +38,7 @@ namespace PIPP_Application
         private System.Windows.Forms.Panel test_imagePAN;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Button save_frameBUT;
-        private int currectZoom = -1;
+        private int currentZoom = -1;
         private System.Windows.Forms.GroupBox zoomGB;
         private System.Windows.Forms.PictureBox testrunPB;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
@@ -293,7 +293,7 @@ namespace PIPP_Application
                             break;
             }
 
-            currectZoom                 = zoomCB.SelectedIndex;
+            currentZoom                 = zoomCB.SelectedIndex;
 
             // Multiplying before dividing keeps integer precision: a 1001 px wide frame at 50%
             // gives 1001 * 1 / 2 = 500.
@@ -436,7 +436,7 @@ namespace PIPP_Application
         {
             // A test run is started only while the parent is not processing. The argument says
             // whether this is a threshold run.
-            if (parent.processing_acive () == false)
+            if (parent.processing_active () == false)
             {
                 parent.do_test_run (detect_threshold >= 0);
             }
@@ -915,7 +915,7 @@ namespace PIPP_Application
             // Unchecking the overlay starts a new test run, unless one is in progress, so an
             // output frame is made. The frame for the new checkbox state is then loaded and the
             // title updated.
-            if (show_afb_aoiCB.Checked == false && parent.processing_acive () == false)
+            if (show_afb_aoiCB.Checked == false && parent.processing_active () == false)
             {
                 parent.do_test_run (detect_threshold >= 0);
             }

@@ -76,7 +76,7 @@ namespace PIPP_Application.Tests
 			do {
 				Application.DoEvents();
 				System.Threading.Thread.Sleep(10);
-			} while ((bool)call("processing_acive") && watch.ElapsedMilliseconds < timeout_ms);
+			} while ((bool)call("processing_active") && watch.ElapsedMilliseconds < timeout_ms);
 			Application.DoEvents();
 		}
 	}

@@ -193,9 +193,9 @@ namespace PIPP_Application.Tests
 			Assert.Contains("Cancelled", window.get<TextBox>("outputTB").Text);
 
 			window.click("runBTN_Click");
-			while (window.get<ProgressBar>("processPB").Value == 0 && (bool)window.call("processing_acive"))
+			while (window.get<ProgressBar>("processPB").Value == 0 && (bool)window.call("processing_active"))
 				Application.DoEvents();
-			Assert.True((bool)window.call("processing_acive"));
+			Assert.True((bool)window.call("processing_active"));
 			window.click("killpippBTN_Click");
 			window.wait_for_processing();
 

@@ -496,7 +496,7 @@ namespace PIPP_Application
 							// video's value.
 							avi_bayer_pattern = bayer_pattern;
 							if (int_frame_count > 0)
-								frame_rate = (double)int_frame_rate / (double)int_frame_count;
+								frame_rate = (double)int_frame_rate / int_frame_count;
 							else
 								frame_rate = int_frame_rate;
 							frame_rate = Math.Round(frame_rate, 2, MidpointRounding.AwayFromZero);
@@ -533,7 +533,7 @@ namespace PIPP_Application
 							// A zero frame count gives rate 0, shown as "No TS"; a rate of exactly
 							// -1 is shown as "Unordered TS".
 							if (ser_int_frame_count > 0)
-								frame_rate = (double)ser_int_framerate / (double)ser_int_frame_count;
+								frame_rate = (double)ser_int_framerate / ser_int_frame_count;
 							else
 								frame_rate = 0;
 							frame_rate = Math.Round(frame_rate, 2, MidpointRounding.AwayFromZero);
@@ -586,14 +586,11 @@ namespace PIPP_Application
 						// MB".
 						double filesize = fileinfo.Length;
 						if (filesize > (1024 * 1024 * 1024)) {
-							double filesize2 = (double)filesize / (double)(1024 * 1024 * 1024);
-							item.SubItems.Add(filesize2.ToString("#.##") + " GB");
+							item.SubItems.Add((filesize / (1024 * 1024 * 1024)).ToString("#.##") + " GB");
 						} else if (filesize > (1024 * 1024)) {
-							double filesize2 = (double)filesize / (double)(1024 * 1024);
-							item.SubItems.Add(filesize2.ToString("#.##") + " MB");
+							item.SubItems.Add((filesize / (1024 * 1024)).ToString("#.##") + " MB");
 						} else if (filesize > 1024) {
-							double filesize2 = (double)filesize / (double)1024;
-							item.SubItems.Add(filesize2.ToString("#.##") + " KB");
+							item.SubItems.Add((filesize / 1024).ToString("#.##") + " KB");
 						} else
 							item.SubItems.Add(filesize.ToString() + " B");
 						// Keeps the exact byte count beside the rounded text.

@@ -126,13 +126,10 @@ namespace PIPP_Application
                 // Every parse is tried on every line whatever the key. When a parse fails, as_bool
                 // stays false and as_int stays 0, so a bad entry for a bool or int key sets that
                 // field to false or 0, not to its init() default.
-                bool okay1 = Boolean.TryParse(value, out as_bool);
+                Boolean.TryParse(value, out as_bool);
 
                 int as_int;
-                bool okay2 = Int32.TryParse(value, out as_int);
-
-                decimal as_decimal;
-                bool okay3 = Decimal.TryParse(value, out as_decimal);
+                Int32.TryParse(value, out as_int);
 
                 switch (split[0])
                 {

@@ -156,7 +156,7 @@ namespace PIPP_Application
 			KeyDown += new System.Windows.Forms.KeyEventHandler(listView_files_KeyDown);
 			DragDrop += new System.Windows.Forms.DragEventHandler(listView_files_DragDrop);
 			DragEnter += new System.Windows.Forms.DragEventHandler(listView_files_DragEnter);
-			MouseUp += new System.Windows.Forms.MouseEventHandler(listView_files__MouseUp);
+			MouseUp += new System.Windows.Forms.MouseEventHandler(listView_files_MouseUp);
 		}
 
 		public void set_initial_source_dir(int init_src_dir)
@@ -257,7 +257,7 @@ namespace PIPP_Application
 			}
 		}
 
-		void listView_files__MouseUp(object sender, MouseEventArgs e)
+		void listView_files_MouseUp(object sender, MouseEventArgs e)
 		{
 			if (e.Button == System.Windows.Forms.MouseButtons.Right) {
 				ListViewItem item = GetItemAt(e.X, e.Y);
@@ -279,17 +279,17 @@ namespace PIPP_Application
 					contextMenu.MenuItems.Add(menuItem2);
 					MenuItem menuItem3 = new MenuItem("Show SER File Details");
 					contextMenu.MenuItems.Add(menuItem3);
-					menuItem3.Click += new System.EventHandler(listView_files__FileInfoBox);
+					menuItem3.Click += new System.EventHandler(listView_files_FileInfoBox);
 				} else if (item.SubItems[3].Text.StartsWith("avi")) {
 					contextMenu.MenuItems.Add(menuItem2);
 					MenuItem menuItem3 = new MenuItem("Show AVI File Details");
 					contextMenu.MenuItems.Add(menuItem3);
-					menuItem3.Click += new System.EventHandler(listView_files__FileInfoBox);
+					menuItem3.Click += new System.EventHandler(listView_files_FileInfoBox);
 				} else if (item.SubItems[3].Text.StartsWith("fits")) {
 					contextMenu.MenuItems.Add(menuItem2);
 					MenuItem menuItem3 = new MenuItem("Show FITS File Details");
 					contextMenu.MenuItems.Add(menuItem3);
-					menuItem3.Click += new System.EventHandler(listView_files__FileInfoBox);
+					menuItem3.Click += new System.EventHandler(listView_files_FileInfoBox);
 				}
 				contextMenu.Show(this, e.Location, LeftRightAlignment.Right);
 			}
@@ -299,7 +299,7 @@ namespace PIPP_Application
 		/// Opens details only for the first selected item in list order. The path is rebuilt from
 		/// the Directory and Filename columns, and the box shows itself.
 		/// </summary>
-		void listView_files__FileInfoBox (object sender, EventArgs e)
+		void listView_files_FileInfoBox (object sender, EventArgs e)
 		{
 			if ((SelectedItems != null) && (SelectedItems.Count > 0)) {
 				for (int i = 0; i < Items.Count; i++) {
@@ -326,9 +326,9 @@ namespace PIPP_Application
 
 				for (int i = 1; i < Items.Count; i ++) {
 					if (Items[i].Selected && !Items[i-1].Selected) {
-						ListViewItem item1 = Items[i];
+						ListViewItem item = Items[i];
 						Items.RemoveAt(i);
-						Items.Insert(i - 1, item1);
+						Items.Insert(i - 1, item);
 					}
 				}
 			}
@@ -347,9 +347,9 @@ namespace PIPP_Application
 				// and a block at the bottom stays put.
 				for (int i = Items.Count - 2; i >= 0; i --) {
 					if (Items[i].Selected && !Items[i + 1].Selected) {
-						ListViewItem item1 = Items[i];
+						ListViewItem item = Items[i];
 						Items.RemoveAt(i);
-						Items.Insert(i + 1, item1);
+						Items.Insert(i + 1, item);
 					}
 				}
 			}
